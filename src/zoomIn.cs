@@ -3,9 +3,9 @@ using UnityEngine;
 [System.Serializable]
 public class zoomIn : MonoBehaviour {
 
-	public Transform _thisTransform = default(Transform);
+	public Transform _thisTransform;
 
-	public Transform _zoomTarget = default(Transform);
+	public Transform _zoomTarget;
 
 	public float _zoomSize = 0.060f;
 
